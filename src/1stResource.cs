@@ -159,18 +159,36 @@ namespace ProConOS_eCLR
 		/// Slots start at 0x1388 and step by 0x80 (128 bytes), one TASK_INFO_ECLR record per task.
 		/// </summary>
 		public static Eclr.Pcos.TInfo TI;
+		// Area M1 at the address that the AT_M1 attribute above names; M1_1 starts at 0x0, so its
+		// pointer is the base of M1.
+		public static unsafe void *GetMemPtr()
+		{
+			return (byte*)Eclr.Pcos.M1_1.GetMemPtr() + ((AT_M1Attribute)typeof(__TInfo0).GetCustomAttributes(typeof(AT_M1Attribute), false)[0]).Address;
+		}
 	}
 	// package definition of TInfo Array entry
 	[AT_M1(unchecked((int)0x00001408), unchecked((int)0x00000080))]
 	public class __TInfo1
 	{
 		public static Eclr.Pcos.TInfo TI;
+		// Area M1 at the address that the AT_M1 attribute above names; M1_1 starts at 0x0, so its
+		// pointer is the base of M1.
+		public static unsafe void *GetMemPtr()
+		{
+			return (byte*)Eclr.Pcos.M1_1.GetMemPtr() + ((AT_M1Attribute)typeof(__TInfo1).GetCustomAttributes(typeof(AT_M1Attribute), false)[0]).Address;
+		}
 	}
 	// package definition of TInfo Array entry
 	[AT_M1(unchecked((int)0x00001488), unchecked((int)0x00000080))]
 	public class __TInfo2
 	{
 		public static Eclr.Pcos.TInfo TI;
+		// Area M1 at the address that the AT_M1 attribute above names; M1_1 starts at 0x0, so its
+		// pointer is the base of M1.
+		public static unsafe void *GetMemPtr()
+		{
+			return (byte*)Eclr.Pcos.M1_1.GetMemPtr() + ((AT_M1Attribute)typeof(__TInfo2).GetCustomAttributes(typeof(AT_M1Attribute), false)[0]).Address;
+		}
 	}
 	// package definition of dummy TInfo structure 
 	[AT_M1(unchecked((int)0x00001508), unchecked((int)0x00000080))]
@@ -207,6 +225,17 @@ namespace ProConOS_eCLR
 		// The 29 dummy slots fill 0x1508 to 0x2308 at the same 128-byte stride, reserving room for
 		// unused task entries.
 		public static Eclr.Pcos.TInfo TI;
+		// Area M1 at the first of the slots that the AT_M1 attributes above name, 0x1508, the one
+		// that M1_00001508_00000080 covers.
+		public static unsafe void *GetMemPtr()
+		{
+			int address = int.MaxValue;
+			foreach (AT_M1Attribute at in typeof(__TInfoDummy).GetCustomAttributes(typeof(AT_M1Attribute), false))
+			{
+				address = Math.Min(address, at.Address);
+			}
+			return (byte*)Eclr.Pcos.M1_1.GetMemPtr() + address;
+		}
 	}
 
 	/// <summary>
